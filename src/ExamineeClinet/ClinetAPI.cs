@@ -9,7 +9,7 @@ namespace ExamineeClinet
     {
         #region 内部方法
 
-        private const string api = "http://203.0.113.10:8124/api0424";
+        private static readonly string api = System.Configuration.ConfigurationManager.AppSettings["api"] ?? "http://203.0.113.10:8124/api0424";
         private static async Task<string> HTTP(string url, string jwt = null, Dictionary<string, string> headers = null)
         {
             using (var client = new HttpClient(new System.Net.Http.HttpClientHandler() { UseProxy = false }))

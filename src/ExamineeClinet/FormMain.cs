@@ -228,7 +228,7 @@ namespace ExamineeClinet
 
         private void gbBtnTest_Click(object sender, EventArgs e)
         {
-            new TestForm().ShowDialog();
+            new HForm().ShowDialog();
         }
 
 
