@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
-using ExamineeClinet;
 using Newtonsoft.Json.Linq;
 
 namespace ExamServer
@@ -23,6 +22,11 @@ namespace ExamServer
         /// </summary>
         public const string Prefix = "http://127.0.0.1:8124/api0424/";
 
+        /// <summary>
+        /// 如厕状态，与客户端ClinetConst的数值一致
+        /// </summary>
+        private const int SHOW_CODE = 1, NOT_AUTH = 2, PASS = 3;
+
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, string> settings;
         private readonly HashSet<string> exams;
@@ -32,7 +36,7 @@ namespace ExamServer
         /// </summary>
         private readonly Dictionary<string, bool> faces = new Dictionary<string, bool>();
         /// <summary>
-        /// 考生编号 → 如厕状态（ClinetConst），未申请为0
+        /// 考生编号 → 如厕状态，未申请为0
         /// </summary>
         private readonly Dictionary<string, int> restroom = new Dictionary<string, int>();
 
@@ -112,7 +116,7 @@ namespace ExamServer
             switch (route)
             {
                 case "restroomapply":
-                    restroom[arg] = (int)ClinetConst.CLINET_EXAMINEE_SHOW_CODE;
+                    restroom[arg] = SHOW_CODE;
                     return Result(true, "申请已提交，请等待监考老师审核");
                 case "restroomstatus":
                     return Result(true, "查询成功", restroom.ContainsKey(arg) ? restroom[arg] : 0);
@@ -129,8 +133,8 @@ namespace ExamServer
         private JObject Decide(string id, string decision)
         {
             if (!examinees.Any(e => (string)e["ID"] == id)) return Result(false, "考生不存在");
-            if (decision == "pass") restroom[id] = (int)ClinetConst.CLINET_EXAMINEE_PASS;
-            else if (decision == "notauth") restroom[id] = (int)ClinetConst.CLINET_EXAMINEE_NOT_AUTH;
+            if (decision == "pass") restroom[id] = PASS;
+            else if (decision == "notauth") restroom[id] = NOT_AUTH;
             else return Result(false, "地址不存在");
             return Result(true, "审核完成");
         }
