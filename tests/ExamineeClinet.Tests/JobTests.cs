@@ -66,6 +66,7 @@ namespace ExamineeClinet.Tests
             StandIn.UseMessageLoop();
             FormMain.ExamID = "2024001";
             FormMain.IDCard = "110101200001010011";
+            FormMain.ID = null;
             var main = new FormMain { ProtectForm = new ProtectForm() };
             main.ShowQRCode();
             Control lbUrl = main.Controls.Find("lbUrl", true)[0];
