@@ -44,8 +44,11 @@ namespace ExamineeClinet
                 //实例化一个MD5对象，用于产生MD5散列码。 
                 hashAlgorithm = MD5.Create();
             }
-            byte[] result = hashAlgorithm.ComputeHash(stream);
-            return result;
+            using (hashAlgorithm)
+            {
+                byte[] result = hashAlgorithm.ComputeHash(stream);
+                return result;
+            }
         }
 
 
