@@ -22,7 +22,7 @@ namespace ExamineeClinet
         /// Hashes from the stream's current position to its end. The type is matched ignoring case,
         /// and anything other than SHA1 or MD5 throws.
         /// </summary>
-        private static byte[] GetHashCode(System.IO.Stream stream, string type)
+        private static byte[] GetHashCode(Stream stream, string type)
         {
             if (type == null)
             {
@@ -46,8 +46,7 @@ namespace ExamineeClinet
             }
             using (hashAlgorithm)
             {
-                byte[] result = hashAlgorithm.ComputeHash(stream);
-                return result;
+                return hashAlgorithm.ComputeHash(stream);
             }
         }
 
@@ -57,8 +56,7 @@ namespace ExamineeClinet
         /// </summary>
         private static string ByteToString(byte[] array)
         {
-            string result = BitConverter.ToString(array).Replace("-", "");
-            return result;
+            return BitConverter.ToString(array).Replace("-", "");
         }
 
         /// <summary>
@@ -89,11 +87,10 @@ namespace ExamineeClinet
             {
                 return string.Empty;
             }
-            System.IO.FileStream stream = new System.IO.FileStream(path, FileMode.Open, FileAccess.Read);
+            FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
             byte[] hashCode = GetHashCode(stream, type);
             stream.Close();
-            string result = ByteToString(hashCode);
-            return result;
+            return ByteToString(hashCode);
         }
 
 
