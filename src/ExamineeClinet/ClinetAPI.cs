@@ -12,7 +12,7 @@ namespace ExamineeClinet
         private static readonly string api = System.Configuration.ConfigurationManager.AppSettings["api"] ?? "http://203.0.113.10:8124/api0424";
         private static async Task<string> HTTP(string url, string jwt = null, Dictionary<string, string> headers = null)
         {
-            using (var client = new HttpClient(new System.Net.Http.HttpClientHandler() { UseProxy = false }))
+            using (var client = new HttpClient(new HttpClientHandler() { UseProxy = false }))
             {
                 client.Timeout = TimeSpan.FromSeconds(60);
                 if (jwt != null) client.DefaultRequestHeaders.Add("Authorization", jwt);

@@ -179,7 +179,7 @@ namespace ExamineeClinet
         public void ShowNull()
         {
             ClearControlsPanel();
-            ExamineeClinet.PanelForm.NULLForm FormChild = new ExamineeClinet.PanelForm.NULLForm();
+            NULLForm FormChild = new NULLForm();
             gbPanelContainer.Controls.Add(FormChild.panelMain);
         }
 
