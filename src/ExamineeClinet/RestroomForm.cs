@@ -19,7 +19,7 @@ namespace ExamineeClinet
             this.InitializeComponent();
             ID = id;
         }
-        #region HForm类默认流程
+        #region RestroomForm类默认流程
         /// <summary>
         /// 登记提交之后更新按钮状态
         /// </summary>
